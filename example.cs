@@ -1,10 +1,11 @@
 #:project src/ReactiveUI.Validation.csproj
 using System.Reflection;
 
-var resource = new ReactiveUI.Validation.Resource();
-var assembly = resource.GetType().Assembly;
-Console.WriteLine(resource.GetType().FullName);
-Console.WriteLine(resource.GetType().BaseType!.FullName);
-Console.WriteLine($"{assembly.GetName().Name} {assembly.GetName().Version}");
+var type = new ReactiveUI.Validation.Resource().GetType();
+var assembly = type.Assembly;
+var name = assembly.GetName();
+Console.WriteLine(type.FullName);
+Console.WriteLine(type.BaseType!.FullName);
+Console.WriteLine($"{name.Name} {name.Version}");
 Console.WriteLine(assembly.GetCustomAttribute<AssemblyFileVersionAttribute>()!.Version);
 Console.WriteLine(assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>()!.InformationalVersion);
